@@ -194,6 +194,7 @@ namespace DrariTix.Tests
                 Assert.Contains("Infolinia", phone.Text);
                 Assert.Same(phone, mail.Parent);
                 Assert.True(mail.Visible);
+                Assert.True(mail.Bottom <= phone.Height, "the mail link lies inside the phone text");
                 Assert.False(Harness.Get<WebBrowser>(form, "webBrowser").Visible);
             }
         }
@@ -212,6 +213,7 @@ namespace DrariTix.Tests
                 Assert.Same(info, link.Parent);
                 Assert.True(link.Visible);
                 Assert.Equal("https://placowki.example/lista", link.Text);
+                Assert.True(link.Bottom <= info.Height, "the address lies inside the health-centres text");
             }
         }
 
