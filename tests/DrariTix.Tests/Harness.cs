@@ -97,10 +97,13 @@ namespace DrariTix.Tests
         // The lines the stand-ins logged, once there are at least as many as expected.
         public static string[] Started(int expected)
         {
-            var until = DateTime.Now.AddSeconds(10);
-            string[] lines = new string[0];
-            while (DateTime.Now < until && (lines = File.Exists(StartedLog) ? File.ReadAllLines(StartedLog) : new string[0]).Length < expected)
-                Thread.Sleep(50);
+            var lines = new string[0];
+            for (var until = DateTime.Now.AddSeconds(10); DateTime.Now < until; Thread.Sleep(50))
+            {
+                lines = File.Exists(StartedLog) ? File.ReadAllLines(StartedLog) : new string[0];
+                if (lines.Length >= expected)
+                    break;
+            }
             return lines;
         }
 
