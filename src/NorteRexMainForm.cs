@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Configuration;
 using System.Drawing;
@@ -147,15 +148,13 @@ namespace DrariTix
                 NumberStyles nt = NumberStyles.Number;
                 CultureInfo ci = CultureInfo.CreateSpecificCulture(Properties.Resources.CultureCountrySymbol);
 
-                RegistryKey rk = Registry.LocalMachine.OpenSubKey(Properties.Resources.JavaPath);
-
                 // A missing key returns false without starting any viewer. Only an exception
                 // starts the additional viewer from here.
+                using (RegistryKey rk = Registry.LocalMachine.OpenSubKey(Properties.Resources.JavaPath))
                 if (rk != null)
                 {
-                    // If the registry value is missing, ToString throws and the catch branch runs.
-                    // If TryParse fails, the version stays 0.
-                    float.TryParse(rk.GetValue(Properties.Resources.JavaCurrentVersion).ToString(), nt, ci, out currentJavaVersion);
+                    // If the registry value is missing or TryParse fails, the version stays 0.
+                    float.TryParse(rk.GetValue(Properties.Resources.JavaCurrentVersion)?.ToString(), nt, ci, out currentJavaVersion);
                     float.TryParse(javaRequiredVersion, nt, ci, out requiredJavaVersion);
 
                     // Versions compare as single decimal numbers, e.g. 1.8 >= 1.7 gives true. If
@@ -189,7 +188,13 @@ namespace DrariTix
             }
 
             // Ustawienie wyświetlanego obrazu
+            Image shownPicture = pictureBoxSlideShow.Image;
             pictureBoxSlideShow.Image = pictures[_slideShowPictureNo];
+            // Only the new image is kept: the replaced one and the rest of the folder are released.
+            shownPicture?.Dispose();
+            foreach (Image picture in pictures)
+                if (picture != pictureBoxSlideShow.Image)
+                    picture.Dispose();
 
             //Inkrementacja w celu pobrania kolejnego obrazka
             _slideShowPictureNo++;
@@ -199,22 +204,27 @@ namespace DrariTix
         {
             var pictureFolderSection = ConfigurationManager.GetSection(Properties.Resources.AppConfigDirectorySectionName) as NameValueCollection;
             var pictureFolderToPage = pictureFolderSection[Properties.Resources.Directory2AppConfigKey];
-            // Every file in the folder is treated as an image, and a non-image file makes
-            // ConvertFrom throw. GetFiles gives no guaranteed order.
+            // A file that is not an image is skipped. GetFiles gives no guaranteed order.
             var paths = Directory.GetFiles(rootPath + pictureFolderToPage);
 
-            Image[] images = new Image[paths.Length];
+            List<Image> images = new List<Image>();
 
             for (int pictureNo = 0; pictureNo < paths.Length; pictureNo++)
             {
                 // Decoding from bytes means the image file is not kept open while the Bitmap
                 // lives.
                 byte[] pictureBytes = File.ReadAllBytes(paths[pictureNo]);
-                var image = (Bitmap)new ImageConverter().ConvertFrom(pictureBytes);
-                images[pictureNo] = image;
+                try
+                {
+                    var image = (Bitmap)new ImageConverter().ConvertFrom(pictureBytes);
+                    images.Add(image);
+                }
+                catch (ArgumentException) //plik nie jest obrazem
+                {
+                }
             }
 
-            return images;
+            return images.ToArray();
         }
 
         private void SetFirstPictureInSlideShowWindow(string rootPath)
@@ -222,6 +232,8 @@ namespace DrariTix
             Image[] pictures = GetPicturesFromFolder(rootPath);
             if (pictures.Length > 0)
                 pictureBoxSlideShow.Image = pictures[pictures.Length - 1];
+            for (int pictureNo = 0; pictureNo < pictures.Length - 1; pictureNo++)
+                pictures[pictureNo].Dispose();
         }
 
         private void btn_instruction_for_patient_Click(object sender, EventArgs e)
@@ -296,11 +308,12 @@ namespace DrariTix
             // Start returns at once, and WaitForExit then blocks the UI thread. Slideshow ticks
             // and repaints stop until the started program exits, and the form is restored after
             // that.
-            Form.ActiveForm.WindowState = FormWindowState.Minimized;
+            this.WindowState = FormWindowState.Minimized;
 
 
             exeFileProcess.WaitForExit();
             this.WindowState = FormWindowState.Normal;
+            exeFileProcess.Dispose();
             
         }
 

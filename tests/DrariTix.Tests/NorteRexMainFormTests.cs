@@ -29,8 +29,11 @@ namespace DrariTix.Tests
                 Assert.Equal(slides[2], Harness.Pixel(picture.Image));
                 foreach (var expected in new[] { slides[0], slides[1], slides[2], slides[0] })
                 {
+                    var shown = picture.Image;
                     Harness.Raise(timer, "OnTick");
                     Assert.Equal(expected, Harness.Pixel(picture.Image));
+                    // The replaced slide is released: a disposed image has no size.
+                    Assert.Throws<ArgumentException>(() => shown.Width);
                 }
             }
         }
