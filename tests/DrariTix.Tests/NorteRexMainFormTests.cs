@@ -137,9 +137,7 @@ namespace DrariTix.Tests
             using (var form = Harness.Show())
             {
                 Harness.Click(form, "btn_examination_for_patient");
-                var started = Harness.Started(1);
-                Assert.NotEmpty(started);
-                Assert.All(started, line => Assert.Equal(Harness.Viewer("Additional -a"), line));
+                Assert.Equal(new[] { Harness.Viewer("Additional -a") }, Harness.Started(1));
             }
         }
 
