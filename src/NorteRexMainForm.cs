@@ -259,7 +259,7 @@ namespace DrariTix
         private void btn_examination_for_patient_Click(object sender, EventArgs e)
         {
             bool JavaValidation = CheckJavaVersion(ConfigurationManager.AppSettings[Properties.Resources.JavaRequiredVersion]);             //pobranie wymaganej wersji i sprawdzenie czy jest zainstalowana 
-            bool numberOfViewers = (ConfigurationManager.AppSettings[Properties.Resources.AppCount] == Properties.Resources.TwoViewersActive); //jest MD i Java
+            bool twoViewersActive = (ConfigurationManager.AppSettings[Properties.Resources.AppCount] == Properties.Resources.TwoViewersActive); //jest MD i Java
 
             // Java present opens the first viewer. Java absent opens the message dialog when two
             // viewers are configured, and the additional viewer otherwise.
@@ -269,14 +269,14 @@ namespace DrariTix
                             Properties.Resources.InfinittAppConfigParamsKey,
                             _rootPath);
 
-            if (numberOfViewers && !JavaValidation)
+            if (twoViewersActive && !JavaValidation)
             {
                 // The dialog gets this form as its owner and blocks until closed.
                 JavaMessageForm javaForm = new JavaMessageForm(this);
                 javaForm.ShowDialog();
             }
 
-            if (!numberOfViewers && !JavaValidation)
+            if (!twoViewersActive && !JavaValidation)
                 OpenExeFile(Properties.Resources.AppConfigExeFilesSectionName,
                             Properties.Resources.AdditionalViewer,
                             Properties.Resources.AdditionalViewerParamsKey,
