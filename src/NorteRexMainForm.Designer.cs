@@ -354,7 +354,7 @@ namespace DrariTix
             this.label_pp_Placowki.TabIndex = 17;
             this.label_pp_Placowki.Text = "Placówki";
             this.label_pp_Placowki.Visible = false;
-            this.label_pp_Placowki.Click += new System.EventHandler(this.label1_Click_1);
+            this.label_pp_Placowki.Click += new System.EventHandler(this.label_pp_Placowki_Click);
             // 
             // label_pp_Oplycie
             // 

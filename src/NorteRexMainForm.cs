@@ -512,7 +512,7 @@ namespace DrariTix
 
         }
 
-        private void label1_Click_1(object sender, EventArgs e)
+        private void label_pp_Placowki_Click(object sender, EventArgs e)
         {
 
         }
