@@ -163,9 +163,8 @@ namespace DrariTix
                         success = true;
                 }
             }
-            catch (Exception ex) //Java nie zainstalowana
+            catch (Exception) //Java nie zainstalowana
             {
-                var message = ex.Message;
                 // This blocks until that viewer exits before false is returned to the caller.
                 OpenExeFile(Properties.Resources.AppConfigExeFilesSectionName, Properties.Resources.AdditionalViewer, Properties.Resources.AdditionalViewerParamsKey, _rootPath);
             }
@@ -216,8 +215,7 @@ namespace DrariTix
                 byte[] pictureBytes = File.ReadAllBytes(paths[pictureNo]);
                 try
                 {
-                    var image = (Bitmap)new ImageConverter().ConvertFrom(pictureBytes);
-                    images.Add(image);
+                    images.Add((Bitmap)new ImageConverter().ConvertFrom(pictureBytes));
                 }
                 catch (ArgumentException) //plik nie jest obrazem
                 {

@@ -15,7 +15,7 @@ namespace DrariTix
         {
             bool pierwszaInstancja = false;
             // Named by product name, so a later start finds it owned and only warns.
-            semafor = new Mutex(true, Application.ProductName.ToString(), out pierwszaInstancja);
+            semafor = new Mutex(true, Application.ProductName, out pierwszaInstancja);
             if (pierwszaInstancja)
             {
                 Application.EnableVisualStyles();
